@@ -47,8 +47,7 @@ public class Player : MonoBehaviour {
 			score += 100;
 
 			GameObject obj = GameObject.Find ("Score");
-			string ss = score.ToString ();
-			obj.GetComponent<TextMesh> ().text= ss;
+			obj.GetComponent<TextMesh> ().text= score.ToString ();
 			// Each star adds 100, so the clear screen loads on the thirtieth star caught.
 			if (score >= 3000) {
 				Application.LoadLevel ("Clear");
